@@ -1,4 +1,3 @@
-using Braroro.Elvovia.TC.Libs.Abstractions.Data;
 using System;
 
 namespace Braroro.Elvovia.TC.Omnia.TomTomIntermediateTrafficAdapter.Models
