@@ -65,6 +65,11 @@ namespace Braroro.Elvovia.TC.Omnia.TomTomIntermediateTrafficAdapterTrafficFlow
         */
         [OriginalName("HIGH_OCCUPANCY")]
         HighOccupancy = 0,
+        /**
+            Lane type not known
+        */
+        [OriginalName("LANE_UNKNOWN")]
+        LaneUnknown = 1,
     }
 
 }

@@ -11,6 +11,7 @@ using System.Net.Http;
 
 namespace Braroro.Elvovia.TC.Omnia.TomTomIntermediateTrafficAdapter.Service.TomTomDecodeOpenlr
 {
+    using System.Net.Security;
     using System.Security.Cryptography.X509Certificates;
     using System.Text.Json;
 
@@ -19,6 +20,29 @@ namespace Braroro.Elvovia.TC.Omnia.TomTomIntermediateTrafficAdapter.Service.TomT
         public static HttpClient Get(string baseUri)
         {
             return new HttpClient(new HttpClientHandler()) { BaseAddress = new Uri(baseUri)};
+        }
+
+        /// <summary>
+        /// A client that presents the PEM client certificate and its key, and trusts the server
+        /// only through the given CA certificate.
+        /// </summary>
+        public static HttpClient Get(string baseUri, string certificatePath, string privateKeyPath, string caCertificatePath)
+        {
+            X509Certificate2 caCertificate = X509CertificateLoader.LoadCertificateFromFile(caCertificatePath);
+            var handler = new HttpClientHandler
+            {
+                ClientCertificateOptions = ClientCertificateOption.Manual,
+                ServerCertificateCustomValidationCallback = (message, certificate, chain, errors) =>
+                {
+                    if (certificate == null || (errors & ~SslPolicyErrors.RemoteCertificateChainErrors) != 0) return false;
+                    chain.ChainPolicy.TrustMode = X509ChainTrustMode.CustomRootTrust;
+                    chain.ChainPolicy.CustomTrustStore.Add(caCertificate);
+                    chain.ChainPolicy.RevocationMode = X509RevocationMode.NoCheck;
+                    return chain.Build(certificate);
+                }
+            };
+            handler.ClientCertificates.Add(X509Certificate2.CreateFromPemFile(certificatePath, privateKeyPath));
+            return new HttpClient(handler) { BaseAddress = new Uri(baseUri) };
         }
     }
 

@@ -3,9 +3,9 @@ namespace Braroro.Elvovia.TC.Omnia.TomTomIntermediateTrafficAdapter.Service.TomT
     using Config;
     using Google.Protobuf;
     using Models;
-    using Braroro.Elvovia.TC.Libs.Abstractions.DataModels;
     using Braroro.Elvovia.TC.Libs.Abstractions.Logging;
     using Braroro.Elvovia.TC.Libs.Abstractions.Rest;
+    using TomTomDecodeOpenlr;
     using TrafficFlow;
     using System;
     using System.Collections.Generic;
