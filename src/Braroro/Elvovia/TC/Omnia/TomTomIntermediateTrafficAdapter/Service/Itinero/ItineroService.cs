@@ -121,9 +121,9 @@ namespace Braroro.Elvovia.TC.Omnia.TomTomIntermediateTrafficAdapter.Service.Itin
         /// <returns></returns>
         private string DbCreation()
         {
-            // The file path is the configured folder plus "\<name>.routerdb", joined with a
-            // backslash.
-            bool exists = File.Exists(config.ItineroDBPath + $"\\{config.ItineroDBName}.routerdb");
+            // The file path is the configured folder plus "<name>.routerdb".
+            string dbFile = Path.Combine(config.ItineroDBPath, $"{config.ItineroDBName}.routerdb");
+            bool exists = File.Exists(dbFile);
             if (exists)
             {
                 Logger.Info("ItineroDB detected");
@@ -132,7 +132,7 @@ namespace Braroro.Elvovia.TC.Omnia.TomTomIntermediateTrafficAdapter.Service.Itin
             // from topology and the file overwritten.
             if (exists == true && config.ForceCreateItineroDB == false)
             {
-                return config.ItineroDBPath + $"\\{config.ItineroDBName}.routerdb";
+                return dbFile;
             }
             Logger.Info("Starting Itinero Db creation");
             (List<Arc> arcs, List<ArcGeometry> arcsgeoms) = topologyAgent.SelectArcs();
@@ -196,9 +196,9 @@ namespace Braroro.Elvovia.TC.Omnia.TomTomIntermediateTrafficAdapter.Service.Itin
             // Sorting renumbers vertices along a Hilbert curve, so the ids assigned above are not
             // kept in the stored file.
             HilbertExtensions.Sort(tempdb);
-            using (var stream = File.Create(config.ItineroDBPath + $"\\{config.ItineroDBName}.routerdb"))
+            using (var stream = File.Create(dbFile))
                 tempdb.Serialize(stream);
-            return config.ItineroDBPath + $"\\{config.ItineroDBName}.routerdb";
+            return dbFile;
         }
 
 
