@@ -48,7 +48,7 @@ namespace Braroro.Elvovia.TC.Omnia.TomTomIntermediateTrafficAdapter
                     string outputFolder = standIns["OutputFolder"];
                     services.AddSingleton<IRestClient, RestClient>();
                     services.AddSingleton<IMessageBroker>(new FileMessageBroker(outputFolder));
-                    services.AddSingleton<IMeasurementAgent>(new FileMeasurementAgent(Path.Combine(outputFolder, "measurements.jsonl")));
+                    services.AddSingleton<IMeasurementAgent>(new FileMeasurementAgent(Path.Combine(outputFolder, "measurement-agent.jsonl")));
                     services.AddSingleton<IRepository<OpenlrItemDTO>>(new JsonLinesRepository<OpenlrItemDTO>(standIns["OpenlrRepositoryFile"]));
                     services.AddSingleton<IStatusMap>(new NetworkStatusMap(standIns["NetworkFile"]));
 
