@@ -1,6 +1,9 @@
 using Braroro.Elvovia.TC.Libs.DataLayer.Topology;
 using Braroro.Elvovia.TC.Omnia.TomTomIntermediateTrafficAdapter.Config;
 using Braroro.Elvovia.TC.Omnia.TomTomIntermediateTrafficAdapter.Service.Itinero;
+using Braroro.Elvovia.TC.Omnia.TomTomIntermediateTrafficAdapter.Utils;
+using Itinero.LocalGeo;
+using System.Collections.Generic;
 using System.IO;
 using System.Text.Json;
 using Xunit;
@@ -46,6 +49,15 @@ namespace TomTomIntermediateTrafficAdapter.Tests
 
             Assert.Equal(new[] { 102 }, Service(folder, emptyNetwork, false).GetArcIdFromOpenlr(StandIns.OneArc));
             Assert.Empty(Service(folder, emptyNetwork, true).GetArcIdFromOpenlr(StandIns.OneArc));
+        }
+
+        [Fact]
+        public void EdgeLengthsAreGreatCircleMetresAlongThePoints()
+        {
+            var meridian = new List<Coordinate> { new Coordinate(0, 7), new Coordinate(0.5f, 7), new Coordinate(1, 7) };
+
+            Assert.Equal(111195, GeoUtils.CalculateTotalDistance(meridian), 0);
+            Assert.Equal(0, GeoUtils.CalculateTotalDistance(new List<Coordinate> { new Coordinate(45, 7) }));
         }
     }
 }
