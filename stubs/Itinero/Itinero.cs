@@ -211,7 +211,7 @@ namespace Itinero.Data.Network
         public RoutingEdge GetEdge(long edgeId) => this.edges[(int)edgeId];
 
         /// <summary>Gives vertex i the id newIds[i], in vertices and edges alike.</summary>
-        public void Renumber(uint[] newIds)
+        internal void Renumber(uint[] newIds)
         {
             var renumbered = new Coordinate[this.vertices.Count];
             for (int i = 0; i < renumbered.Length; i++) renumbered[newIds[i]] = this.vertices[i];
@@ -342,7 +342,7 @@ namespace Itinero.Algorithms.Search.Hilbert
         }
 
         /// <summary>The position of a coordinate along a Hilbert curve over the whole globe.</summary>
-        public static long Distance(Coordinate c)
+        private static long Distance(Coordinate c)
         {
             long side = 1L << Order;
             long x = (long)Math.Min(side - 1, (c.Longitude + 180.0) / 360.0 * side);

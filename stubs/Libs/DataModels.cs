@@ -73,10 +73,8 @@ namespace Braroro.Elvovia.TC.Libs.DataModels
     /// </summary>
     public class MeasurementMatrix
     {
-        public static readonly string[] ColumnNames =
+        public string[] Columns { get; } =
             { "AssociatedAsset", "MeasurementTime", "Type", "SampleType", "Unit", "Value", "Accuracy", "SampleTime", "Period", "Parameters" };
-
-        public string[] Columns { get; } = ColumnNames;
         public List<object[]> Rows { get; } = new List<object[]>();
 
         /// <summary>Splits the collection into matrices of at most batchSize rows.</summary>
