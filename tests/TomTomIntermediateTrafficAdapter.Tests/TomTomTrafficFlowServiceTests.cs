@@ -17,7 +17,7 @@ namespace TomTomIntermediateTrafficAdapter.Tests
     {
         private static readonly TrafficFlowGroup Served = JsonParser.Default.Parse<TrafficFlowGroup>(File.ReadAllText(StandIns.FlowsFile));
 
-        private static TomTomTrafficFlowService Service(string messageType, string certificate = null, string key = null)
+        private static TomTomTrafficFlowService Service(string messageType, string certificate = null, string key = null, string ca = null)
         {
             var config = new TomTomTrafficFlowConfig
             {
@@ -25,7 +25,7 @@ namespace TomTomIntermediateTrafficAdapter.Tests
                 EndpointRoute = "/traffic/flow",
                 CertificatePath = certificate ?? Path.Combine(StandIns.Certificates, "client.crt"),
                 PrivateKeyPath = key ?? Path.Combine(StandIns.Certificates, "client.key"),
-                CaCertificatePath = Path.Combine(StandIns.Certificates, "ca.crt"),
+                CaCertificatePath = ca ?? Path.Combine(StandIns.Certificates, "ca.crt"),
                 TrafficFlowMessageType = messageType
             };
             return new TomTomTrafficFlowService(config, new RestClient());
@@ -65,8 +65,8 @@ namespace TomTomIntermediateTrafficAdapter.Tests
             Assert.Throws<NotImplementedException>(() => Service("TrafficFlowWithPredictionPerSection").GetTomTomData());
         }
 
-        [Fact]
-        public void ClientCertificateFromAnotherCaIsRefused()
+        /// <summary>Writes a self-signed certificate and its key as PEM files; returns their paths.</summary>
+        private static (string Certificate, string Key) Stranger()
         {
             string folder = StandIns.NewFolder();
             using var key = ECDsa.Create(ECCurve.NamedCurves.nistP256);
@@ -74,10 +74,21 @@ namespace TomTomIntermediateTrafficAdapter.Tests
             using X509Certificate2 stranger = request.CreateSelfSigned(DateTimeOffset.Now.AddDays(-1), DateTimeOffset.Now.AddDays(1));
             File.WriteAllText(Path.Combine(folder, "c.crt"), stranger.ExportCertificatePem());
             File.WriteAllText(Path.Combine(folder, "c.key"), key.ExportPkcs8PrivateKeyPem());
+            return (Path.Combine(folder, "c.crt"), Path.Combine(folder, "c.key"));
+        }
 
-            var service = Service("TrafficFlow", Path.Combine(folder, "c.crt"), Path.Combine(folder, "c.key"));
+        [Fact]
+        public void ClientCertificateFromAnotherCaIsRefused()
+        {
+            (string certificate, string key) = Stranger();
 
-            Assert.ThrowsAny<Exception>(() => service.GetTomTomData());
+            Assert.ThrowsAny<Exception>(() => Service("TrafficFlow", certificate, key).GetTomTomData());
+        }
+
+        [Fact]
+        public void ServerIsTrustedOnlyThroughTheGivenCa()
+        {
+            Assert.ThrowsAny<Exception>(() => Service("TrafficFlow", ca: Stranger().Certificate).GetTomTomData());
         }
 
         [Fact]
