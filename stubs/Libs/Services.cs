@@ -111,7 +111,7 @@ namespace Braroro.Elvovia.TC.Libs.DataLayer.Topology
         public List<double[]> Points { get; set; }
 
         public static List<NetworkArc> Load(string path) =>
-            JsonSerializer.Deserialize<List<NetworkArc>>(File.ReadAllText(path), new JsonSerializerOptions { PropertyNameCaseInsensitive = true });
+            JsonSerializer.Deserialize<List<NetworkArc>>(File.ReadAllText(path), JsonLines.Options);
     }
 
     /// <summary>Reads the arcs and their geometries from the network file.</summary>
