@@ -44,7 +44,8 @@ namespace Braroro.Elvovia.TC.Omnia.TomTomIntermediateTrafficAdapter.Service.Itin
             Logger.Info("Startup of Itinero service");
             // The graph file is built first when it is absent or a rebuild is forced, so
             // construction blocks until the build and write finish.
-            routerDb = RouterDb.Deserialize(File.Open(DbCreation(), FileMode.Open));
+            using (var stream = File.Open(DbCreation(), FileMode.Open))
+                routerDb = RouterDb.Deserialize(stream);
             // With no configured threshold the coder uses 0.3 as its minimum candidate score.
             coder = new Coder(routerDb, new OsmCoderProfile(this.config.ItineroScoreThreshold ?? 0.3f));
             router = new Router(routerDb);
