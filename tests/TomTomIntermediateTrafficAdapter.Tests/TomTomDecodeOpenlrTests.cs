@@ -2,6 +2,8 @@ using Braroro.Elvovia.TC.Libs.Abstractions.DataPersistence;
 using Braroro.Elvovia.TC.Omnia.TomTomIntermediateTrafficAdapter.Config;
 using Braroro.Elvovia.TC.Omnia.TomTomIntermediateTrafficAdapter.Repository;
 using Braroro.Elvovia.TC.Omnia.TomTomIntermediateTrafficAdapter.Service.TomTomDecodeOpenlr;
+using Microsoft.AspNetCore.Builder;
+using Microsoft.AspNetCore.Http;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -31,7 +33,28 @@ namespace TomTomIntermediateTrafficAdapter.Tests
             // No decode service answers here: the stored rows must.
             TomTomDecodeOpenlr restarted = Decoder("http://localhost:9", rowsFile);
             Assert.Equal(new[] { 101, 102, 103 }, restarted.TryCachedOmniaArcId(StandIns.ThreeArcs));
-            Assert.Equal(new[] { 0 }, restarted.TryCachedOmniaArcId(StandIns.OffNetwork));
+            Assert.Empty(restarted.TryCachedOmniaArcId(StandIns.OffNetwork));
+        }
+
+        [Fact]
+        public void FailedDecodeIsNeitherCachedNorStoredSoTheCodeIsDecodedLater()
+        {
+            string rowsFile = Path.Combine(StandIns.NewFolder(), "rows.jsonl");
+            WebApplication busy = WebApplication.Create(new[] { "--urls=http://127.0.0.1:15081", "--Logging:LogLevel:Default=Warning" });
+            busy.MapPost("/v1/o2local", () => Results.StatusCode(503));
+            busy.StartAsync().Wait();
+            try
+            {
+                TomTomDecodeOpenlr decoder = Decoder("http://localhost:15081", rowsFile);
+                Assert.Empty(decoder.TryCachedOmniaArcId(StandIns.ThreeArcs));
+                Assert.Empty(new JsonLinesRepository<OpenlrItemDTO>(rowsFile).GetAll());
+            }
+            finally
+            {
+                busy.StopAsync().Wait();
+            }
+
+            Assert.Equal(new[] { 101, 102, 103 }, Decoder(StandIns.DecodeUrl, rowsFile).TryCachedOmniaArcId(StandIns.ThreeArcs));
         }
 
         [Fact]
@@ -39,7 +62,7 @@ namespace TomTomIntermediateTrafficAdapter.Tests
         {
             TomTomDecodeOpenlr decoder = Decoder(StandIns.DecodeUrl, Path.Combine(StandIns.NewFolder(), "rows.jsonl"));
 
-            Dictionary<string, List<int>> arcs = decoder.GetOmniaArcsId(new List<string> { StandIns.OneArc, StandIns.ThreeArcs, StandIns.OffNetwork });
+            Dictionary<string, List<int>> arcs = decoder.GetOmniaArcsId(new List<string> { StandIns.OneArc, StandIns.ThreeArcs, StandIns.OffNetwork, StandIns.OneArc });
 
             Assert.Equal(new[] { 102 }, arcs[StandIns.OneArc]);
             Assert.Equal(new[] { 101, 102, 103 }, arcs[StandIns.ThreeArcs]);

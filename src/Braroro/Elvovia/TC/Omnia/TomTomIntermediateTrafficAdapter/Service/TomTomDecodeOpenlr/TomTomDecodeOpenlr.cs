@@ -11,6 +11,7 @@ using System.Net.Http;
 
 namespace Braroro.Elvovia.TC.Omnia.TomTomIntermediateTrafficAdapter.Service.TomTomDecodeOpenlr
 {
+    using System.Net;
     using System.Net.Security;
     using System.Security.Cryptography.X509Certificates;
     using System.Text.Json;
@@ -66,10 +67,12 @@ namespace Braroro.Elvovia.TC.Omnia.TomTomIntermediateTrafficAdapter.Service.TomT
             try
             {
                 // Rows are grouped by code so every arc id stored for one code lands in a single
-                // cache list; a failed load leaves the cache empty and the service still starts.
+                // cache list; the arc id 0 that marks a code that did not decode is left out, so
+                // such a code is cached as an empty list. A failed load leaves the cache empty and
+                // the service still starts.
                 foreach (var item in repository.GetAll().ToList().GroupBy(a => a.Openlr))
                 {
-                    this.openlrCached.Add(item.Key, item.Select(s => s.Arcid).ToList());
+                    this.openlrCached.Add(item.Key, item.Select(s => s.Arcid).Where(a => a != 0).ToList());
                 }
             }
             catch (Exception e)
@@ -81,21 +84,19 @@ namespace Braroro.Elvovia.TC.Omnia.TomTomIntermediateTrafficAdapter.Service.TomT
         public List<int> GetOmniaArcId(string openlr)
         {
             var decode = this.DecodeOpenlr(openlr);
-            if (decode == null) return new List<int>();
-            // Each returned feature contributes its property id; a failed decode yields an empty
-            // list, never null.
+            if (decode == null) return null;
+            // Each returned feature contributes its property id; a code that does not decode
+            // yields an empty list, a failed decode null.
             return decode.Features.Select(f => f.Properties.Id).ToList();
         }
         public Dictionary<string, List<int>> GetOmniaArcsId(List<string> openlrs)
         {
-            // Duplicate codes in the input make Add throw, because the result dictionary rejects a
-            // repeated key.
             Dictionary<string, List<int>> arcIds = new Dictionary<string, List<int>>();
             foreach (var openlr in openlrs)
             {
                 if(this.openlrCached.TryGetValue(openlr, out var currentOpenlr))
                 {
-                    arcIds.Add(openlr, currentOpenlr);
+                    arcIds.TryAdd(openlr, currentOpenlr);
                 }
                 else
                 {
@@ -114,7 +115,7 @@ namespace Braroro.Elvovia.TC.Omnia.TomTomIntermediateTrafficAdapter.Service.TomT
 
         /// <summary>
         /// Cache first, then the decoding service; whatever is found is cached and persisted so
-        /// later lookups skip the remote call.
+        /// later lookups skip the remote call. A failed decode is neither, so it is tried again.
         /// </summary>
         public List<int> TryCachedOmniaArcId(string openlr)
         {
@@ -123,7 +124,8 @@ namespace Braroro.Elvovia.TC.Omnia.TomTomIntermediateTrafficAdapter.Service.TomT
                 return res;
             }
             var resTomTom = this.GetOmniaArcId(openlr);
-            if (resTomTom==null || !resTomTom.Any()) {
+            if (resTomTom == null) return new List<int>();
+            if (!resTomTom.Any()) {
                 // An empty result is cached and stored as a row with arc id 0, marking the code as
                 // already tried so it is not decoded again.
                 this.openlrCached.TryAdd(openlr, new List<int>());
@@ -173,8 +175,9 @@ namespace Braroro.Elvovia.TC.Omnia.TomTomIntermediateTrafficAdapter.Service.TomT
             if (!response.IsSuccessStatusCode)
             {
                 Logger.Error($"Cannot decode {openlr}, statuscode:{response.StatusCode}");
-                // Null signals a failed decode to callers, which map it to an empty list.
-                return null;
+                // Not found: the code does not decode, an answer with no features. Any other status
+                // is a failed decode, signalled to callers by null.
+                return response.StatusCode == HttpStatusCode.NotFound ? new DecodeOpenlr { Features = new List<Feature>() } : null;
             }
             string json = response.Content.ReadAsStringAsync().Result;
             // Case-insensitive matching lets the camel-case JSON names bind to the Pascal-case
