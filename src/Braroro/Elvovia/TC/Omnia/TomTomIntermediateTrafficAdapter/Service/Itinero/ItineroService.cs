@@ -144,7 +144,7 @@ namespace Braroro.Elvovia.TC.Omnia.TomTomIntermediateTrafficAdapter.Service.Itin
             // coordinates.
             tempdb.Network.GeometricGraph.Graph.MarkAsMulti();
             int idFoundNodes = 0;
-            List<CustomShape> steList = new List<CustomShape>();
+            List<CustomShape> foundShapes = new List<CustomShape>();
             foreach (var arc in arcs)
             {
                 var arcGeom = arcsgeoms.FirstOrDefault(a => a.Code == arc.Code);
@@ -158,20 +158,20 @@ namespace Braroro.Elvovia.TC.Omnia.TomTomIntermediateTrafficAdapter.Service.Itin
                     // Vertices are shared on exact float equality of coordinates, so arcs that
                     // meet at the same point connect. The search is linear over every vertex found
                     // so far.
-                    var from = steList.FirstOrDefault(s => s.Coordinate.Latitude == shapes[i].Latitude && s.Coordinate.Longitude == shapes[i].Longitude);
+                    var from = foundShapes.FirstOrDefault(s => s.Coordinate.Latitude == shapes[i].Latitude && s.Coordinate.Longitude == shapes[i].Longitude);
                     if (from == null)
                     {
                         // Vertex ids are assigned consecutively from 0 in discovery order.
                         from = new CustomShape() { Coordinate = shapes[i], Id = (uint)idFoundNodes++ };
-                        steList.Add(from);
+                        foundShapes.Add(from);
                         tempdb.Network.AddVertex(from.Id, from.Coordinate.Latitude, from.Coordinate.Longitude);
                     }
 
-                    var to = steList.FirstOrDefault(s => s.Coordinate.Latitude == shapes[i + 1].Latitude && s.Coordinate.Longitude == shapes[i + 1].Longitude);
+                    var to = foundShapes.FirstOrDefault(s => s.Coordinate.Latitude == shapes[i + 1].Latitude && s.Coordinate.Longitude == shapes[i + 1].Longitude);
                     if (to == null)
                     {
                         to = new CustomShape() { Coordinate = shapes[i + 1], Id = (uint)idFoundNodes++ };
-                        steList.Add(to);
+                        foundShapes.Add(to);
                         tempdb.Network.AddVertex(to.Id, to.Coordinate.Latitude, to.Coordinate.Longitude);
                     }
 
