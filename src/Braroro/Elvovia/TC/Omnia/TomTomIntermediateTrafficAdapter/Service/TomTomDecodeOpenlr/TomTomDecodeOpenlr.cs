@@ -171,7 +171,7 @@ namespace Braroro.Elvovia.TC.Omnia.TomTomIntermediateTrafficAdapter.Service.TomT
             var content = new FormUrlEncodedContent(values);
 
 
-            var response = this.httpClient.PostAsync("/v1/o2local", content).Result; ;
+            var response = this.httpClient.PostAsync("/v1/o2local", content).Result;
             if (!response.IsSuccessStatusCode)
             {
                 Logger.Error($"Cannot decode {openlr}, statuscode:{response.StatusCode}");
